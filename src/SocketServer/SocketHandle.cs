@@ -30,6 +30,7 @@ namespace SocketServer
 
         public void InitSocketServer()
         {
+            pointInt = Convert.ToInt32(XmlHandle.getPort());
             IPAddress localIP = GetLocalIP();
             if (localIP == null)
             {
@@ -55,10 +56,20 @@ namespace SocketServer
             }
         }
 
+        public void StopSocketServer()
+        {
+            Socket listenSocket = serverSocket;
+            serverSocket = null;
+            if (listenSocket != null)
+            {
+                listenSocket.Close();
+            }
+        }
+
         private static void ListenClientConnect()
         {
 
-            while (true)
+            while (serverSocket != null)
             {
                 try
                 {

@@ -36,6 +36,7 @@ namespace SocketServer
         protected override void OnStop()
         {
             thread.Abort();
+            SocketHandle.getInstance().StopSocketServer();
         }
     }
 }
