@@ -870,13 +870,13 @@ namespace SocketServer
             {
                 Days1 = "7F";
             }
-            if (Start1 == null)
+            if (StartTime1 == null)
             {
-                Start1 = "0000";
+                StartTime1 = "0000";
             }
-            if (End1 == null)
+            if (EndTime1 == null)
             {
-                End1 = "2359";
+                EndTime1 = "2359";
             }
             if (Align1 == null)
             {
@@ -884,7 +884,7 @@ namespace SocketServer
             }
             stop1 = 1;
 
-            TextControlString1 = "WM" + PageSelected1 + Mode1 + Speed1 + Pause1 + Days1 + Start1 + End1 + "100" + Align1;
+            TextControlString1 = "WM" + PageSelected1 + Mode1 + Speed1 + Pause1 + Days1 + StartTime1 + EndTime1 + "100" + Align1;
             stop1 = 1;
             lblTextControlString1.Text = TextControlString1;
             stop1 = 1;

@@ -934,7 +934,7 @@ namespace SocketServer
 
             int i;
             int j = 0;
-            dataOut2 = new byte[arrayLen];
+            dataOut2 = new byte[arrayLen / 2];
 
             for (i = 0; i <= arrayLen - 1; i++)
             {
@@ -1180,7 +1180,7 @@ namespace SocketServer
                 stop1 = 1;
 
                 string sGRPSA = dgvSendAuto1.Rows[j].Cells[2].Value.ToString();
-                q5 = sGRPSA.IndexOf(AE400SignGroup2);
+                q5 = sGRPSA.IndexOf(AE400SignGroup1);
                 stop1 = 1;
                 if (q5 < 0)
                 {
