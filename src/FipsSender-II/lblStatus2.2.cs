@@ -884,7 +884,7 @@ namespace SocketServer
             }
             stop1 = 1;
 
-            TextControlString1 = "WM" + PageSelected1 + Mode1 + Speed1 + Pause1 + Days1 + StartTime1 + EndTime1 + "100" + Align1;
+            TextControlString1 = "WM" + PageSelected1 + Mode1 + Speed1 + Pause1 + Days2 + Days1 + StartTime1 + EndTime1 + "100" + Align1;
             stop1 = 1;
             lblTextControlString1.Text = TextControlString1;
             stop1 = 1;

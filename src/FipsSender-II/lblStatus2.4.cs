@@ -235,7 +235,7 @@ namespace SocketServer
                 stop1 = 1;
                 Socket socketX = new Socket();
                 socketX.UnlockComponent("CHILKAT_UNLOCK_CODE");
-                RemoteHostIP1 = "192.168.1.28";
+                RemoteHostIP1 = TxWxRemoteIP1;
                
                 stop1 = 0;
 
@@ -432,12 +432,12 @@ namespace SocketServer
             Socket socket2 = new Socket();
             socket2.UnlockComponent("CHILKAT_UNLOCK_CODE");
             CurrentRow1 = 0;
-            RemoteHostIP1 = "192.168.1.35";
+            RemoteHostIP1 = TxWxRemoteIP1;
             stop1 = 0;
 
             if (RemoteHostIP1.Length > 2)
             {
-                Port21 = "10001";
+                Port21 = TxWxRemotePort1;
                 stop1 = 1;
                 Port1 = Convert.ToInt16(Port21);
                 SSL1 = false;

@@ -351,6 +351,21 @@ namespace SocketServer
             int Length;
             string Msg2 = txtCreateMsg1.Text;
             Msg2 = (this.TextControlString1 + (Msg2 + "\0"));
+            for (int p = 0; p <= dgvSendManual1.Rows.Count - 2; p++)
+            {
+                stop1 = 1;
+                RemoteHostIP1 = dgvSendManual1.Rows[p].Cells[1].Value.ToString();
+                Port21 = dgvSendManual1.Rows[p].Cells[3].Value.ToString();
+                Port1 = Convert.ToInt16(Port21.Substring(0, Port21.IndexOf(" -")));
+                success = socket.AsyncConnectStart(RemoteHostIP1, Port1, false, 10000);
+                for (int i = 0; i <= ConnectionWaitTime1 && !socket.AsyncConnectSuccess; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(1);
+                }
+                socket.AsyncSendString(Msg2);
+                socket.Close(ConnectionWaitTime1);
+            }
             this.tmrSend1.Enabled = false;
             this.SpecialFunctionsFlag1 = 0;
         }
