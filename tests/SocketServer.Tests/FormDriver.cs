@@ -46,7 +46,7 @@ namespace SocketServer.Tests
         }
     }
 
-    // The form as Program.Main builds it, shown, with each message box it meets answered and noted.
+    // The form as Program.Main builds it, shown, with each message box (or other modal dialog) it meets answered and noted.
     sealed class FormDriver : IDisposable
     {
         public static readonly string[] Files = { "TESettings1\\TESettings1.xml", "TERecipients1\\TERecipients1.xml", "TECreateMsg1.xml", "TELogFile1.xml", "TEemail1\\TEemail1.txt" };
@@ -70,9 +70,10 @@ namespace SocketServer.Tests
             closer.Interval = 20;
             closer.Tick += (sender, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
                 {
-                    Messages.Add(box.Text + "|" + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(box.Text + "|" + (text == null ? null : text.GetValue(box)));
                     box.DialogResult = Answer;
                 }
             };
