@@ -1097,7 +1097,7 @@ namespace SocketServer
                                     stop1 = 1;
 
                                     // clear the old data...
-                                    ClearRecipientDGV1();
+                                    ClearSendAutoDGV1();
                                     stop1 = 1;
                                     XmlNodeList nodes2 = docRecipients1.GetElementsByTagName("SignData1");
                                     stop1 = 1;

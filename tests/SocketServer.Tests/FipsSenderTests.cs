@@ -137,6 +137,18 @@ namespace SocketServer.Tests
         }
 
         [Fact]
+        public void ReloadAutoRecipientsListsTheAE400GroupsSignsAndKeepsTheRecipients()
+        {
+            Ui.Run(d =>
+            {
+                d.Signs("Sign A", "127.0.0.5", "<auto>", "2000 - SingleLine", "Sign B", "127.0.0.6", "<north>", "2000 - SingleLine");
+                d.Click("button1_2");
+                Assert.Equal(new[] { "Sign A" }, d.Column("dgvSendAuto1", 0));
+                Assert.Equal(new[] { "Sign A", "Sign B" }, d.Column("dgvRecipient1", 0));
+            });
+        }
+
+        [Fact]
         public void AE400AlertIsQueuedWithItsControlStringAndStartsTheAlertTimer()
         {
             using (Device ae400 = new Device(12010, Alert))
