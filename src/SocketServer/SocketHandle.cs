@@ -99,12 +99,24 @@ namespace SocketServer
                 }
                 catch (Exception ex)
                 {
-                    socket.Shutdown(SocketShutdown.Both);
-                    socket.Send(bytes, bytes.Length, SocketFlags.None);
+                    try
+                    {
+                        socket.Shutdown(SocketShutdown.Both);
+                        socket.Send(bytes, bytes.Length, SocketFlags.None);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     socket.Close();
                     break;
                 }
-                socket.Send(bytes, bytes.Length, SocketFlags.None);
+                try
+                {
+                    socket.Send(bytes, bytes.Length, SocketFlags.None);
+                }
+                catch (Exception)
+                {
+                }
                 socket.Close();
                 break;
             }

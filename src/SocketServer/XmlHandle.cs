@@ -25,6 +25,7 @@ namespace SocketServer
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -40,7 +41,7 @@ namespace SocketServer
                 XmlNodeList xmlNodelist = xmlNode.ChildNodes;
                 foreach (XmlNode xn in xmlNodelist)
                 {
-                    XmlElement xe = (XmlElement)xn;
+                    XmlNode xe = xn;
                     byte[] bytes = Encoding.UTF8.GetBytes(xe.Name);
                     if (xe.Name == "port")
                     {

@@ -64,6 +64,18 @@ namespace SocketServer.Tests
             try
             {
                 Assert.Equal("Receive Data hello", TalkWhenUp(8888, "hello"));
+                // A client that drops its connection: the service host ends on an exception that its threads leave unhandled.
+                object unhandled = null;
+                UnhandledExceptionEventHandler note = (sender, e) => unhandled = e.ExceptionObject;
+                AppDomain.CurrentDomain.UnhandledException += note;
+                using (Socket dropped = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+                {
+                    dropped.Connect(ServiceAddress(), 8888);
+                    dropped.LingerState = new LingerOption(true, 0);
+                }
+                Thread.Sleep(200);
+                AppDomain.CurrentDomain.UnhandledException -= note;
+                Assert.Null(unhandled);
                 Assert.Equal("Receive Data again", Talk(8888, "again"));
             }
             finally
