@@ -270,7 +270,7 @@ namespace SocketServer
                 {
                     stop1 = 1;
                     int RowCount = dgvCreateMsg1.Rows.Count;
-                    if (RowCount >= 2)
+                    if (RowCount >= 2 && !dgvCreateMsg1.CurrentRow.IsNewRow)
                     {
                         stop1 = 1;
                         dgvCreateMsg1.Rows.Remove(dgvCreateMsg1.CurrentRow);
@@ -602,7 +602,7 @@ namespace SocketServer
                     else
                     {
                         MessageBox.Show("A character in the start time is not a digit.Please reenter a start time having 4 digits.");
-                        break;
+                        return;
                     }
                 }
                 StartTime1 = String2;
@@ -641,7 +641,7 @@ namespace SocketServer
                     else
                     {
                         MessageBox.Show("A character in the end time is not a digit.Please reenter a end time having 4 digits.");
-                        break;
+                        return;
 
                     }
                 }
@@ -1199,10 +1199,10 @@ namespace SocketServer
             {
                 stop1 = 1;
 
-                RecoveredCategory1 = dgvSettings1.Rows[i].Cells[0].Value.ToString();
-                RecoveredType1 = dgvSettings1.Rows[i].Cells[1].Value.ToString();
-                RecoveredYesNo1 = dgvSettings1.Rows[i].Cells[2].Value.ToString();
-                RecoveredData1 = dgvSettings1.Rows[i].Cells[3].Value.ToString();
+                RecoveredCategory1 = dgvSettings1.Rows[i].Cells[0].Value?.ToString();
+                RecoveredType1 = dgvSettings1.Rows[i].Cells[1].Value?.ToString();
+                RecoveredYesNo1 = dgvSettings1.Rows[i].Cells[2].Value?.ToString();
+                RecoveredData1 = dgvSettings1.Rows[i].Cells[3].Value?.ToString();
 
                 stop1 = 1;
                 ProcessSettings1();

@@ -419,7 +419,12 @@ namespace SocketServer
         private void LoadDefaultSettings1()
        {
            stop1 = 1;
-           MessageBox.Show("You are about to reload the default settings!", "Reload default settings.", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+           //Cancel keeps the settings in the grid; a first start, with none, takes the defaults
+           if (MessageBox.Show("You are about to reload the default settings!", "Reload default settings.", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.Cancel && dgvSettings1.Rows.Count > 1)
+           {
+               return;
+           }
+           ClearSettingsDGV1();
            for (int p = 0; p <=21 ; p++)//create 22 rows
            {
                dgvSettings1.Rows.Add(); 
@@ -618,7 +623,11 @@ namespace SocketServer
         private void cmdSendMsg1_Click(System.Object sender, System.EventArgs e)
        {
            stop1 = 1;
-            MainCueSendControl1();
+           if(SendBusy1 == 0)
+            {
+               SendBusy1 = 1;
+                MainCueSendControl1();
+            }
         }
 
         private void MainCueSendControl1() ////if you send all at once bad things happen.
@@ -683,7 +692,7 @@ namespace SocketServer
                           stop1 = 1;
                            string myString2 = Port21.Substring(0, num9);
                            stop1 = 1;
-                           Port1 = Convert.ToInt16(myString2);
+                           Port1 = Convert.ToInt32(myString2);
                            SSL1 = false;
                            MaxWaitMs1 = 10000;
 
@@ -724,6 +733,10 @@ namespace SocketServer
                     MessageBox.Show(strdisp, "System Error", MessageBoxButtons.OK);
                }
                //if sockets problem then clear array lists 
+               foreach (Chilkat.Socket sse in hConnected.Values)
+               {
+                   sse.Close(ConnectionWaitTime1);
+               }
                aConnected.Clear();
                aAttempt.Clear();
                aReceiving.Clear();

@@ -266,6 +266,12 @@ namespace SocketServer
                 }
 
                 stop1 = 1;
+                if (socketX.AsyncConnectSuccess != true)
+                {
+                    socketX.Close(5);
+                    MessageBox.Show("TexasWx Instruments Time/Date Set Error \n\rUnable to connect to " + RemoteHostIP1 + "!", "Try again!");
+                    return;
+                }
 
                 socketX.AsyncSendBytes(WxControlBytesHour1);
 
@@ -439,7 +445,7 @@ namespace SocketServer
             {
                 Port21 = TxWxRemotePort1;
                 stop1 = 1;
-                Port1 = Convert.ToInt16(Port21);
+                Port1 = Convert.ToInt32(Port21);
                 SSL1 = false;
                 MaxWaitMs1 = 10000;
                 success = socket2.AsyncConnectStart(RemoteHostIP1, Port1, SSL1, MaxWaitMs1);
@@ -591,7 +597,7 @@ namespace SocketServer
                 string HostIP2 = " ";
                 string HostIP3 = " ";
 
-                Int32 AE400Port1 = Convert.ToInt16(AE400RemotePort1);
+                Int32 AE400Port1 = Convert.ToInt32(AE400RemotePort1);
                 SSL1 = false;
                 MaxWaitMs1 = 000;
                 success = AE400Global1.AsyncConnectStart(AE400RemoteIP1, AE400Port1, SSL1, MaxWaitMs1);
@@ -754,13 +760,17 @@ namespace SocketServer
             for (int i = 0; i <= 1000; i++)
             {
                 stop1 = 1;
-                AE400IncomingBuffer1 = AE400Global1.AsyncReceivedBytes;
-                stop1 = 1;
-                AE400IncomingString1 = Encoding.ASCII.GetString(AE400IncomingBuffer1);
-                stop1 = 1;
-                AE400CompiledString1 = AE400CompiledString1 + AE400IncomingString1;
-                stop1 = 1;
-                success = AE400Global1.AsyncReceiveBytesN(1);
+                //take each byte once: only a finished receive holds a new one
+                if (AE400Global1.AsyncReceiveFinished == true)
+                {
+                    AE400IncomingBuffer1 = AE400Global1.AsyncReceivedBytes;
+                    stop1 = 1;
+                    AE400IncomingString1 = Encoding.ASCII.GetString(AE400IncomingBuffer1);
+                    stop1 = 1;
+                    AE400CompiledString1 = AE400CompiledString1 + AE400IncomingString1;
+                    stop1 = 1;
+                    success = AE400Global1.AsyncReceiveBytesN(1);
+                }
                 stop1 = 1;
                 System.Threading.Thread.Sleep(1);
                 stop1 = 1;

@@ -146,9 +146,9 @@ namespace SocketServer
           stop1 = 1;
           DateTime now1 = DateTime.Now;
           string FormatOfTime1 = null;
-          FormatOfTime1 = string.Format("{0:yyyy}{0:MM}{0:dd}{0:HH}{0:mm}{0:ss}", now1);
+          FormatOfTime1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyy}{0:MM}{0:dd}{0:HH}{0:mm}{0:ss}", now1);
           string DayOfWeek1 = "0";
-          switch (string.Format("{0:ddd}", now1)) {
+          switch (string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:ddd}", now1)) {
               case "Sun":
                   DayOfWeek1 = "0";
                   break;

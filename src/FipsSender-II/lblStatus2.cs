@@ -136,7 +136,7 @@ namespace SocketServer
             int UpperBond = this.dgvCreateMsg1.Rows.Count;
             stop1 = 1;
             int i = 0;
-            while (i <= 10)
+            while (i <= 11)
             {
                 dgvMainStatus1.Rows.Add();
                 i = (i + 1);
@@ -356,14 +356,17 @@ namespace SocketServer
                 stop1 = 1;
                 RemoteHostIP1 = dgvSendManual1.Rows[p].Cells[1].Value.ToString();
                 Port21 = dgvSendManual1.Rows[p].Cells[3].Value.ToString();
-                Port1 = Convert.ToInt16(Port21.Substring(0, Port21.IndexOf(" -")));
+                Port1 = Convert.ToInt32(Port21.Substring(0, Port21.IndexOf(" -")));
                 success = socket.AsyncConnectStart(RemoteHostIP1, Port1, false, 10000);
                 for (int i = 0; i <= ConnectionWaitTime1 && !socket.AsyncConnectSuccess; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(1);
                 }
-                socket.AsyncSendString(Msg2);
+                if (!socket.AsyncConnectSuccess || !socket.AsyncSendString(Msg2))
+                {
+                    MessageBox.Show("The message did not reach the sign at " + RemoteHostIP1 + "!", "Sign connection FAILED.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
                 socket.Close(ConnectionWaitTime1);
             }
             this.tmrSend1.Enabled = false;
@@ -467,7 +470,7 @@ namespace SocketServer
                 stop1 = 1;
                 if ((DateTimer1.Hour == Int32.Parse(AutoSetSignClockAtHour))
                             && ((DateTimer1.Minute == Int32.Parse(AutoSetSignClockAtMin))
-                            && ((DateTimer1.Second == 20)
+                            && ((DateTimer1.Second >= 20)
                             && (this.AutoSetSignClockActive1 == 1))))
                 {
                     stop1 = 1;
@@ -623,7 +626,7 @@ namespace SocketServer
                 {
                     stop1 = 1;
                     int RowCount = dgvRecipient1.Rows.Count;
-                    if ((RowCount >= 2))
+                    if ((RowCount >= 2) && !dgvRecipient1.CurrentRow.IsNewRow)
                     {
                         stop1 = 1;
                         dgvRecipient1.Rows.Remove(dgvRecipient1.CurrentRow);

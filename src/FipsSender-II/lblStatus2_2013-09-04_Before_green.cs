@@ -418,7 +418,12 @@ namespace SocketServer
                 stop1 = 1;
             }
             // sets the minuite addition
-            int QQII = Convert.ToInt16(QQ1);
+            int QQII;
+            if (!int.TryParse(QQ1, out QQII))
+            {
+                MessageBox.Show("The test minutes must be a whole number. Reenter the test minutes.", "AE400 alert timer test.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
 
             stop1 = 1;
 

@@ -48,7 +48,7 @@ namespace SocketServer.Tests
                 {
                     d.Get<TextBox>("txtGroupNames1").Text = "desk";
                     d.Click("cmdAddGroupName1");
-                    d.Signs("Desk", "127.0.0.1", "<auto><desk>", "12004 - SingleLine", "Door", "127.0.0.1", "<auto>", "12005 - SingleLine");
+                    d.Signs("Desk", "127.0.0.1", "<auto><desk>", "12004 - SingleLine", "Door", "127.0.0.1", "<auto>", "12005 - SingleLine", "Gone", "127.0.0.3", "<desk>", "12004 - SingleLine");
                     d.Click("button1");
                     d.Get<ComboBox>("cboSendManual1").SelectedItem = "desk";
                     d.Get<ComboBox>("cboPage1").SelectedItem = "B";
@@ -58,6 +58,7 @@ namespace SocketServer.Tests
                     d.Pump(2000, () => listed.Count == 1);
                     Assert.Equal(new[] { "WMBE332A080017001001Hello \u00fdFdesk\0" }, listed.Received.Select(Device.Latin1));
                     Assert.Equal(0, other.Count);
+                    Assert.True(d.Said("Sign connection FAILED.|The message did not reach the sign at 127.0.0.3!"));
                 });
             }
         }
@@ -70,6 +71,10 @@ namespace SocketServer.Tests
             {
                 Ui.Run(d =>
                 {
+                    d.Settings("TxWx Instruments", "Remote IP Address", "127.0.0.3");
+                    d.Click("cmdUpdateTxWxTimeDate1");
+                    Assert.True(d.Said("Try again!|TexasWx Instruments Time/Date Set Error \n\rUnable to connect to 127.0.0.3!"));
+                    Assert.False(d.Said("Updated Successfully"));
                     d.Settings("TxWx Instruments", "Remote IP Address", "127.0.0.1", "TxWx Instruments", "Remote Port", "12020");
                     d.Click("cmdSend1");
                     Assert.Equal(WxLine, d.Text("txtTxWxDataIn1"));

@@ -39,6 +39,7 @@ namespace SocketServer.Tests
                 Assert.True(d.Said("Settings saved.!|"));
                 foreach (string name in FormDriver.Files.Take(4)) Assert.True(File.Exists(FormDriver.FilePath(name)), name);
                 foreach (int row in new[] { 0, 1, 2, 4 }) Assert.Equal("Loaded Successfully", Status(d, "dgvMainStatus1", row));
+                Assert.Equal("Display Diagnostic Messages", d.Column("dgvMainStatus1", 0)[11]);
                 Assert.Equal(22, d.Column("dgvSettings1", 0).Count);
                 Assert.Equal("192.168.1.107", Status(d, "dgvAE4001", 0));
                 string upTime = d.Text("lblProgramUpTime1");
@@ -61,10 +62,19 @@ namespace SocketServer.Tests
             {
                 d.Settings("AE400", "Remote IP Address", "127.0.0.9");
                 Assert.Equal("127.0.0.9", Status(d, "dgvAE4001", 0));
+                d.Grid("dgvSettings1").Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[3].Value, "127.0.0.9")).Cells[3].Value = null;
+                d.Click("cmdApplySettings1");
+                Assert.Equal("192.168.1.107", Status(d, "dgvAE4001", 0));
                 d.Click("cmdClearSettingsDGV1");
                 Assert.Empty(d.Column("dgvSettings1", 0));
                 d.Click("cmdLoadXML1");
                 Assert.Contains("127.0.0.9", d.Column("dgvSettings1", 3));
+                d.Messages.Clear();
+                d.Answer = DialogResult.Cancel;
+                d.Click("cmdLoadDefaults1");
+                d.Answer = DialogResult.OK;
+                Assert.Contains("127.0.0.9", d.Column("dgvSettings1", 3));
+                Assert.False(d.Said("Reloaded default settings."));
                 d.Click("cmdLoadDefaults1");
                 Assert.True(d.Said("Reloaded default settings.|"));
                 Assert.Contains("192.168.1.107", d.Column("dgvSettings1", 3));
@@ -106,6 +116,8 @@ namespace SocketServer.Tests
                 grid.CurrentCell = grid.Rows[0].Cells[2];
                 d.Click("cmdAssignGroup1");
                 Assert.Equal("<auto><halls>", grid.Rows[0].Cells[2].Value);
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                d.Click("cmdDeleteRecipient1");
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 d.Click("cmdDeleteRecipient1");
                 d.Click("cmdSaveChanges1");
@@ -210,6 +222,11 @@ namespace SocketServer.Tests
                     Assert.Equal(new[] { "Message Sent", "ConnectionFAILED" }, d.Column("dgvSendAuto1", 4));
                     d.Get<Timer>("tmrCue1").Enabled = false;
                     d.Click("cmdAutoSetSignClock1");
+                    // Send while the cue timer's send is running (it pumps events as it connects) does not enter it again.
+                    d.Set("SendBusy1", 1);
+                    d.Click("cmdSendMsg1");
+                    Assert.Equal(1, d.Get<int>("NumInCue1"));
+                    d.Set("SendBusy1", 0);
                     d.Click("cmdDeleteOutgoingMsg1");
                     Assert.Empty(d.Column("dgvOutgoingMsg1", 0));
                     Assert.Equal("0", d.Text("lblNumMsgsInCue1"));
@@ -228,6 +245,10 @@ namespace SocketServer.Tests
                 Assert.True(alertTimer.Enabled);
                 Assert.Equal("Timer Running", Status(d, "dgvMainStatus1", 8));
                 d.Click("cmdStop1AlertTimer1");
+                Assert.False(alertTimer.Enabled);
+                d.Get<TextBox>("txtAE400TestMin1").Text = "two";
+                d.Click("cmdAlertTimerTest1");
+                Assert.True(d.Said("The test minutes must be a whole number."));
                 Assert.False(alertTimer.Enabled);
                 d.Get<TextBox>("txtAE400TestMin1").Text = "2";
                 d.Click("cmdAlertTimerTest1");
@@ -329,6 +350,8 @@ namespace SocketServer.Tests
                 d.Get<TextBox>("txtTimeStart1").Text = "0800";
                 d.Click("cmdSaveMsgToGrid1");
                 DataGridViewRow saved = d.Grid("dgvCreateMsg1").Rows[0];
+                d.Grid("dgvCreateMsg1").CurrentCell = d.Grid("dgvCreateMsg1").Rows[1].Cells[0];
+                d.Click("cmdDeleteMsg1");
                 Assert.Equal(new object[] { "B", "E-RollDown", "3-Normal", "4", "2A", "0800", "1700", "3-Center", d.Text("txtCreateMsg1") }, saved.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 d.Grid("dgvCreateMsg1").CurrentCell = saved.Cells[0];
                 d.Click("cmdDeleteMsg1");
