@@ -733,10 +733,7 @@ namespace SocketServer
                     MessageBox.Show(strdisp, "System Error", MessageBoxButtons.OK);
                }
                //if sockets problem then clear array lists 
-               foreach (Chilkat.Socket sse in hConnected.Values)
-               {
-                   sse.Close(ConnectionWaitTime1);
-               }
+               ResponseLoop1(); //closes the sockets already started
                aConnected.Clear();
                aAttempt.Clear();
                aReceiving.Clear();
