@@ -27,7 +27,6 @@ namespace SocketServer
 
                 stop1 = 1;
 
-                int k = 0;
                 string AE400TimerSec = " ";
                 string MMON = " ";
                 bool Q1IsNum = false;
@@ -123,7 +122,6 @@ namespace SocketServer
                         if (indextimeOutToAMCheck > 0 || indextimeOutToPMCheck > 0)
                         {
                             stop1 = 1;
-                            string qqq = q11 + q22;
                             AE400TimerSec = q11 + q22 + ":" + q33 + q44;
                           
                             stop1 = 1;
@@ -379,8 +377,6 @@ namespace SocketServer
 
 
             string QQ1 = " ";
-            int k = 0;
-            string AE400TimerMin = " ";
             string AE400ActualTimerStopRaw = " ";
             bool Q1IsNum = false;
             bool Q2IsNum = false;
@@ -407,7 +403,7 @@ namespace SocketServer
             if (txtAE400TestMin1.Text != "")
             {
                 stop1 = 1;
-                QQ1 = txtAE400TestMin1.Text.ToString();
+                QQ1 = txtAE400TestMin1.Text;
 
                 stop1 = 1;
             }
@@ -784,7 +780,6 @@ namespace SocketServer
             stop1 = 1;
 
             // Message start, opcode, preamble, control string, text and end mark of the AE message.
-            int AE400CycleMessageCount = 1;
             string AE400MessageStart = "\x00\x00\x00\x00\x00\x01";
             string AE400MessageStart1 = "FF00";
             string AE400Preamble = "\x02";
@@ -855,7 +850,7 @@ namespace SocketServer
 
                 stop1 = 1;
                 cTmp = AE400CompleteOutput1[k];
-                tmpTotal += (int)cTmp;
+                tmpTotal += cTmp;
                 stop1 = 1;
             }
 
@@ -1045,7 +1040,6 @@ namespace SocketServer
                 stop1 = 1;
                 if (nodes != null)
                 {
-                    int i = 0;
                     stop1 = 1;
                     foreach (XmlNode member in nodes)
                     {
@@ -1073,7 +1067,7 @@ namespace SocketServer
                                 {
                                     stop1 = 1;
 
-                                    string sGrp = mem.ChildNodes[j].InnerText.ToString();
+                                    string sGrp = mem.ChildNodes[j].InnerText;
                                     stop1 = 1;
                                     cboGroup1.Items.Add(sGrp);
                                     cboSendManual1.Items.Add(sGrp);
@@ -1123,7 +1117,7 @@ namespace SocketServer
                                         {
 
                                             // get the contents of the TERecipients1.xml file and put it into the DGV
-                                            sSR = childs.ChildNodes[j].InnerText.ToString();
+                                            sSR = childs.ChildNodes[j].InnerText;
                                             indexSR = sSR.IndexOf("itNum<");
                                             stop1 = 1;
                                             if (indexSR != 2)

@@ -581,7 +581,7 @@ namespace SocketServer
                           stop1 = 1;
                            for (int first = 0; first <= Totfields - 1; first++)
                            {
-                               myString = aNode.ChildNodes[first].InnerText.ToString();
+                               myString = aNode.ChildNodes[first].InnerText;
                                number = myString.IndexOf("itNum<");
                               stop1 = 1;
                                if (number != 2)
@@ -775,7 +775,6 @@ namespace SocketServer
                stop1 = 1;
                 //test for successful connections
                row1 = 0;
-               int pp = 0;
                initialArrayValue1 = Convert.ToInt32(aAttempt[0]);
               stop1 = 1;
                foreach (int sockentId in aAttempt)
@@ -830,7 +829,6 @@ namespace SocketServer
             }
             catch (Exception d)
             {
-               string aa = d.ToString();
                stop1 = 1;
                 if (DisplayDiagnosticMsgs1 == 1)
                {

@@ -55,7 +55,7 @@ namespace SocketServer
                             stop1 = 1;
                             for (int i = 0; i <= ChildCount1 - 1; ++i)
                             {
-                                Data1 = node1.ChildNodes[i].InnerText.ToString();
+                                Data1 = node1.ChildNodes[i].InnerText;
 
                                 RT1 = Data1.IndexOf("itNum<");
                                 stop1 = 1;
@@ -1019,7 +1019,7 @@ namespace SocketServer
                                 stop1 = 1;
                                 for (int i = 0; i <= ChildCount1 - 1; ++i)
                                 {
-                                    Data1 = node1.ChildNodes[i].InnerText.ToString();
+                                    Data1 = node1.ChildNodes[i].InnerText;
 
                                     RT1 = Data1.IndexOf("tting<");
                                     stop1 = 1;
@@ -1086,8 +1086,6 @@ namespace SocketServer
                 docSettings1.XmlResolver = null;
                 docSettings1.Load(FilePathSettings1);
                 stop1 = 1;
-                XmlNodeList nodelistSettingNum1 = null;
-                nodelistSettingNum1 = docSettings1.GetElementsByTagName("Root1");
                 stop1 = 1;
 
                 XmlTextWriter writer1 = new XmlTextWriter(FilePathSettings1, null);

@@ -122,9 +122,7 @@ namespace SocketServer
       private void CreateEmailDirectory()
       {
           stop1 = 1;
-          string strRootPath1;
           stop1 = 1;
-          strRootPath1 = Application.StartupPath + @"\TEemail1";
           stop1 = 1;
           if (System.IO.Directory.Exists(Application.StartupPath + @"\TEemail1")) {
               stop1 = 1;

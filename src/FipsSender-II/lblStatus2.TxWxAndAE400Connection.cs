@@ -465,7 +465,7 @@ namespace SocketServer
                 }
             }
 
-            socket2.AsyncSendString(txtWxBox1.Text.ToString());
+            socket2.AsyncSendString(txtWxBox1.Text);
 
             stop1 = 1;
 
@@ -502,9 +502,8 @@ namespace SocketServer
             {
                 WxString1 = "Receiving Data";
                 stop1 = 1;
-                string TextBoxData = txtTxWxDataIn1.Text.ToString();
+                string TextBoxData = txtTxWxDataIn1.Text;
                 TextBoxData = TextBoxData.Trim();
-                Int32 DataLength = TextBoxData.Length;
 
                 stop1 = 1;
             
@@ -592,10 +591,6 @@ namespace SocketServer
             if (AE400RemoteIP1.Length > 2)
             {
                 stop1 = 1;
-
-                string HostIP1 = " ";
-                string HostIP2 = " ";
-                string HostIP3 = " ";
 
                 Int32 AE400Port1 = Convert.ToInt32(AE400RemotePort1);
                 SSL1 = false;
@@ -882,7 +877,6 @@ namespace SocketServer
             stop1 = 1;
 
             int TextLength1 = 0;
-            int SubStart1 = 0;
             int SubEnd1 = 0;
             AE400SecondPageFlag1 = 0;
             string CarriageReturn1 = "\r\n";

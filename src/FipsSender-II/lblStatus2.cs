@@ -133,7 +133,6 @@ namespace SocketServer
         {
             this.InitializeComponent();
             stop1 = 1;
-            int UpperBond = this.dgvCreateMsg1.Rows.Count;
             stop1 = 1;
             int i = 0;
             while (i <= 11)
@@ -291,16 +290,11 @@ namespace SocketServer
 
         private void cmdSendData1_Click(object sender, EventArgs e)
         {
-            int Length;
-            string Test1 = "XXXX";
-
             this.tmrSend1.Enabled = true;
         }
 
         private void tmrTimedMsg0_Tick_1(object sender, EventArgs e)
         {
-            int Length;
-            string Test1 = "XXXX";
             txtCreateMsg1.Text = this.MsgHold1;
             this.tmrTimedMsg0.Enabled = false;
             this.tmrTimedMsg1.Enabled = true;
@@ -348,7 +342,6 @@ namespace SocketServer
             {
                 CreateControlString1();
             }
-            int Length;
             string Msg2 = txtCreateMsg1.Text;
             Msg2 = (this.TextControlString1 + (Msg2 + "\0"));
             for (int p = 0; p <= dgvSendManual1.Rows.Count - 2; p++)
@@ -450,7 +443,6 @@ namespace SocketServer
             stop1 = 1;
             string TimeStr;
             string DayStr;
-            string ZeroString1 = "0";
             System.DateTime DateTimer1;
             DateTimer1 = System.DateTime.Now;
 
@@ -728,8 +720,6 @@ namespace SocketServer
             {
                 docRecipients1.Load(FilePathRecipients1);
                 stop1 = 1;
-                XmlNodeList nodeList1 = null;
-                nodeList1 = docRecipients1.GetElementsByTagName("RootRecipients1");
                 stop1 = 1;
                 stop1 = 1;
                 XmlTextWriter Recipient1 = new XmlTextWriter(FilePathRecipients1, null);

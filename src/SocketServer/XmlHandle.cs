@@ -41,12 +41,9 @@ namespace SocketServer
                 XmlNodeList xmlNodelist = xmlNode.ChildNodes;
                 foreach (XmlNode xn in xmlNodelist)
                 {
-                    XmlNode xe = xn;
-                    byte[] bytes = Encoding.UTF8.GetBytes(xe.Name);
-                    if (xe.Name == "port")
+                    if (xn.Name == "port")
                     {
-                        port = xe.InnerText;
-                        byte[] bs = Encoding.UTF8.GetBytes(port);
+                        port = xn.InnerText;
                         break;
                     }
 
