@@ -9,7 +9,7 @@ namespace SocketServer
 {
     class SocketHandle
     {
-        private int pointInt = 8888;
+        private int port = 8888;
 
         private static Socket serverSocket;
         private static SocketHandle socketHandle;
@@ -30,7 +30,7 @@ namespace SocketServer
 
         public void InitSocketServer()
         {
-            pointInt = Convert.ToInt32(XmlHandle.getPort());
+            port = Convert.ToInt32(XmlHandle.getPort());
             IPAddress localIP = GetLocalIP();
             if (localIP == null)
             {
@@ -42,7 +42,7 @@ namespace SocketServer
                 if (serverSocket == null)
                 {
                     serverSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                    serverSocket.Bind(new IPEndPoint(localIP, pointInt));
+                    serverSocket.Bind(new IPEndPoint(localIP, port));
                     serverSocket.Listen(10);
 
                     //创建线程监听客户端连接请求
