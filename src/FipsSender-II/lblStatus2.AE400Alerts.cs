@@ -286,7 +286,7 @@ namespace SocketServer
         //==============================================================
         // Stop  the AE400 alert timer button..
         //==============================================================
-        private void cmdStop1AlertTimer1_Click(object sender, EventArgs e)
+        private void cmdStopAlertTimer1_Click(object sender, EventArgs e)
         {
             stop1 = 1;
 
@@ -1006,7 +1006,7 @@ namespace SocketServer
 
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void cmdReloadAutoRecipients1_Click(object sender, EventArgs e)
         {
             stop1 = 1;
             ReLoadAE400Recipients1();
@@ -1172,16 +1172,16 @@ namespace SocketServer
             stop1 = 1;
 
             int MaxRowSA1 = dgvSendAuto1.Rows.Count;
-            int q5 = 0;
+            int GroupIndex1 = 0;
             stop1 = 1;
             for (int j = 0; j <= (MaxRowSA1 - 2); j++)
             {
                 stop1 = 1;
 
                 string sGRPSA = dgvSendAuto1.Rows[j].Cells[2].Value.ToString();
-                q5 = sGRPSA.IndexOf(AE400SignGroup1);
+                GroupIndex1 = sGRPSA.IndexOf(AE400SignGroup1);
                 stop1 = 1;
-                if (q5 < 0)
+                if (GroupIndex1 < 0)
                 {
                     stop1 = 1;
 
@@ -1230,55 +1230,55 @@ namespace SocketServer
         {
             stop1 = 1;
 
-            int q1 = 0;
-            int q2 = 0;
-            int q3 = 0;
-            int q4 = 0;
-            string q5 = "ý";
+            int WarningIndex1 = 0;
+            int WatchIndex1 = 0;
+            int TestIndex1 = 0;
+            int EmergencyIndex1 = 0;
+            string ColorCharText1 = "ý";
 
             // AMBER = B = Warning
             // RED = F = Emergency Watch
             // GREEN = C = Fatal Warning
 
             // Detemines if you search for the word warning in the string (AE400 Emergency Interrupt Warning Alert)
-            q1 = AE400Incoming2.IndexOf("WARNING");
+            WarningIndex1 = AE400Incoming2.IndexOf("WARNING");
             // Detemines if you search for the word watch in the string (AE400 Emergency Interrupt Watch Alert)
-            q2 = AE400Incoming2.IndexOf("WATCH");
+            WatchIndex1 = AE400Incoming2.IndexOf("WATCH");
             // Detemines if you search for the word watch in the string (AE400 Emergency Interrupt Test Alert)
-            q3 = AE400Incoming2.IndexOf("TEST");
+            TestIndex1 = AE400Incoming2.IndexOf("TEST");
             // Detemines if you search for the word watch in the string (AE400 Emergency Interrupt Emergency Alert)
-            q4 = AE400Incoming2.IndexOf("Emergency");
+            EmergencyIndex1 = AE400Incoming2.IndexOf("Emergency");
 
             stop1 = 1;
 
-            if (q1 > 0)
+            if (WarningIndex1 > 0)
             {
                 stop1 = 1;
-                AE400Incoming2 = q5 + "B" + AE400Incoming2;
+                AE400Incoming2 = ColorCharText1 + "B" + AE400Incoming2;
                 ColorCodeFromPage1 = "B";
                 stop1 = 1;
             }
 
-            if (q2 > 0)
+            if (WatchIndex1 > 0)
             {
                 stop1 = 1;
-                AE400Incoming2 = q5 + "F" + AE400Incoming2;
+                AE400Incoming2 = ColorCharText1 + "F" + AE400Incoming2;
                 ColorCodeFromPage1 = "F";
                 stop1 = 1;
             }
 
-            if (q3 > 0)
+            if (TestIndex1 > 0)
             {
                 stop1 = 1;
-                AE400Incoming2 = q5 + "C" + AE400Incoming2;
+                AE400Incoming2 = ColorCharText1 + "C" + AE400Incoming2;
                 ColorCodeFromPage1 = "C";
                 stop1 = 1;
             }
 
-            if (q4 > 0)
+            if (EmergencyIndex1 > 0)
             {
                 stop1 = 1;
-                AE400Incoming2 = q5 + "B" + AE400Incoming2;
+                AE400Incoming2 = ColorCharText1 + "B" + AE400Incoming2;
                 ColorCodeFromPage1 = "B";
                 stop1 = 1;
             }

@@ -562,40 +562,40 @@ namespace SocketServer
                foreach (XmlNode oMsgNode in oMsgNodes)
                {
                   stop1 = 1;
-                   string stuff = oMsgNode.FirstChild.Name;
+                   string NodeName1 = oMsgNode.FirstChild.Name;
                   stop1 = 1;
-                   if (stuff == "Sign0") //we want this ItemNode only
+                   if (NodeName1 == "Sign0") //we want this ItemNode only
                    {
                       stop1 = 1;
                        ClearSendAutoDGV1();
                       stop1 = 1;
                        XmlNodeList aList = docRecipients1.GetElementsByTagName("SignData1");
                       stop1 = 1;
-                       int ItNum_ = -1;
-                       string myString = null;
-                       int number = 0;
-                       int stop2 = 0;
+                       int RowNum1 = -1;
+                       string Data1 = null;
+                       int UnitNumIndex1 = 0;
+                       int CellNum1 = 0;
                        foreach (XmlNode aNode in aList)
                        {
-                           int Totfields = aNode.ChildNodes.Count;
+                           int ChildCount1 = aNode.ChildNodes.Count;
                           stop1 = 1;
-                           for (int first = 0; first <= Totfields - 1; first++)
+                           for (int i = 0; i <= ChildCount1 - 1; i++)
                            {
-                               myString = aNode.ChildNodes[first].InnerText;
-                               number = myString.IndexOf("itNum<");
+                               Data1 = aNode.ChildNodes[i].InnerText;
+                               UnitNumIndex1 = Data1.IndexOf("itNum<");
                               stop1 = 1;
-                               if (number != 2)
+                               if (UnitNumIndex1 != 2)
                                {
                                   stop1 = 1;
-                                   dgvSendAuto1.Rows[ItNum_].Cells[stop2].Value = myString;
-                                   stop2++;
+                                   dgvSendAuto1.Rows[RowNum1].Cells[CellNum1].Value = Data1;
+                                   CellNum1++;
                                }
                                else
                                {
                                   stop1 = 1;
                                    dgvSendAuto1.Rows.Add();
-                                   ItNum_++;
-                                   stop2 = 0;
+                                   RowNum1++;
+                                   CellNum1 = 0;
                                }
                            }
                        }
@@ -688,11 +688,11 @@ namespace SocketServer
                            stop1 = 1;
                            Port21 = dgvSendAuto1.Rows[CurrentRow1].Cells[3].Value.ToString();
                           stop1 = 1;
-                           int num9 = Port21.IndexOf(" -");
+                           int PortEnd1 = Port21.IndexOf(" -");
                           stop1 = 1;
-                           string myString2 = Port21.Substring(0, num9);
+                           string PortNumber1 = Port21.Substring(0, PortEnd1);
                            stop1 = 1;
-                           Port1 = Convert.ToInt32(myString2);
+                           Port1 = Convert.ToInt32(PortNumber1);
                            SSL1 = false;
                            MaxWaitMs1 = 10000;
 
@@ -750,10 +750,10 @@ namespace SocketServer
                stop1 = 1;
                initialArrayValue1 = Convert.ToInt32(aAttempt[0]);
               stop1 = 1;
-                foreach (int sockentId in aAttempt)
+                foreach (int socketId in aAttempt)
                 {
                    stop1 = 1;
-                   row1 = sockentId - initialArrayValue1;
+                   row1 = socketId - initialArrayValue1;
                   stop1 = 1;
                     if (row1 < 0)
                     {
@@ -777,24 +777,24 @@ namespace SocketServer
                row1 = 0;
                initialArrayValue1 = Convert.ToInt32(aAttempt[0]);
               stop1 = 1;
-               foreach (int sockentId in aAttempt)
+               foreach (int socketId in aAttempt)
                 {
                    stop1 = 1;
-                   hashPoint1 = sockentId - initialArrayValue1;
+                   hashPoint1 = socketId - initialArrayValue1;
                    stop1 = 1;
-                   Chilkat.Socket sse = (Chilkat.Socket)hConnected[hashPoint1];
+                   Chilkat.Socket signSocket1 = (Chilkat.Socket)hConnected[hashPoint1];
                    stop1 = 1;
-                   row1 = sockentId - initialArrayValue1;//now we know the unique key
+                   row1 = socketId - initialArrayValue1;//now we know the unique key
                    if (row1 < 0)
                    {
                        row1 = 0;
                    }
                   stop1 = 1;
-                   if (sse.AsyncConnectSuccess)
+                   if (signSocket1.AsyncConnectSuccess)
                     {
                        dgvSendAuto1.Rows[row1].Cells[4].Value = "Connected";
                        dgvSendAuto1.Rows[row1].Cells[4].Style.BackColor = Color.GreenYellow;
-                        aConnected.Add(sse.ObjectId);
+                        aConnected.Add(signSocket1.ObjectId);
                        stop1 = 1;
                     }
                   stop1 = 1;

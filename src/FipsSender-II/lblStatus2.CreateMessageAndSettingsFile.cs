@@ -23,14 +23,14 @@ namespace SocketServer
         {
             stop1 = 1;
 
-            XmlNodeList nodelistSettingNum1 = docRecipients1.GetElementsByTagName("SignData1");
+            XmlNodeList nodelistSignData1 = docRecipients1.GetElementsByTagName("SignData1");
 
             stop1 = 1;
 
-            if (nodelistSettingNum1 != null)
+            if (nodelistSignData1 != null)
             {
                 stop1 = 1;
-                foreach (XmlNode node in nodelistSettingNum1)
+                foreach (XmlNode node in nodelistSignData1)
                 {
                     stop1 = 1;
                     string NodeName1 = node.FirstChild.Name;
@@ -83,11 +83,11 @@ namespace SocketServer
 
             stop1 = 1;
 
-            string cboGroup = null;
+            string GroupSelected1 = null;
             int RowsCount1;
-            int CountAllRec2 = 0;
+            int GroupIndex1 = 0;
             string aGroup = null;
-            int cboGroupIndex;
+            int RowsCount2;
 
             if (cboSendManual1.SelectedIndex < 0)
             {
@@ -97,10 +97,10 @@ namespace SocketServer
             else
             {
                 stop1 = 1;
-                cboGroup = cboSendManual1.SelectedItem.ToString();
+                GroupSelected1 = cboSendManual1.SelectedItem.ToString();
                 stop1 = 1;
 
-                lblGroupSelected1.Text = cboGroup;
+                lblGroupSelected1.Text = GroupSelected1;
                 //Calculate rows in recipient df
                 RowsCount1 = dgvSendManual1.Rows.Count;
 
@@ -109,10 +109,10 @@ namespace SocketServer
                     stop1 = 1;
 
                     aGroup = dgvSendManual1.Rows[rc].Cells[2].Value.ToString();
-                    CountAllRec2 = aGroup.IndexOf("<" + cboGroup + ">");
+                    GroupIndex1 = aGroup.IndexOf("<" + GroupSelected1 + ">");
                     stop1 = 1;
                     //rec not in group selected
-                    if (CountAllRec2 < 0)
+                    if (GroupIndex1 < 0)
                     {
                         stop1 = 1;
                         dgvSendManual1.Rows[rc].Cells[0].Value = "<XX>";
@@ -127,10 +127,10 @@ namespace SocketServer
                 dgvSendManual1.Sort(dgvSendManual1.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
                 stop1 = 1;
 
-                cboGroupIndex = dgvSendManual1.Rows.Count;
+                RowsCount2 = dgvSendManual1.Rows.Count;
                 stop1 = 1;
 
-                for (int i = 0; i <= cboGroupIndex - 3; ++i)
+                for (int i = 0; i <= RowsCount2 - 3; ++i)
                 {
                     stop1 = 1;
                     if (dgvSendManual1.Rows[0].Cells[0].Value == (object)"<XX>")
@@ -156,7 +156,7 @@ namespace SocketServer
 
         #region Buttons
 
-        private void button1_Click(object sender, EventArgs e)
+        private void cmdReloadRecipients1_Click(object sender, EventArgs e)
         {
             stop1 = 1;
             ReLoadRecipientDGV1();
@@ -969,7 +969,7 @@ namespace SocketServer
 
                 //Clear dataGridView and set to default Values
                 LoadDefaultSettings1();
-                SaveFilterFile1();
+                SaveSettingsFile1();
             }
             //Load dataGridView and use saved settings
             docSettings1.XmlResolver = null;
@@ -1073,10 +1073,10 @@ namespace SocketServer
         private void cmdSaveXML1_Click(object sender, EventArgs e)
         {
             stop1 = 1;
-            SaveFilterFile1();
+            SaveSettingsFile1();
         }
 
-        private void SaveFilterFile1()
+        private void SaveSettingsFile1()
         {
             //This function reads dataGridView and copies the 
             //values to an xml file
@@ -1095,7 +1095,7 @@ namespace SocketServer
                 stop1 = 1;
                 writer1.WriteStartElement("SettingNum1");
                 stop1 = 1;
-                int RowsCountFltr1 = dgvSettings1.Rows.Count;
+                int RowsCount1 = dgvSettings1.Rows.Count;
                 stop1 = 1;
 
                 string Setting1 = null;
@@ -1105,7 +1105,7 @@ namespace SocketServer
                 string Data1 = null;
                 stop1 = 1;
 
-                for (int j = 0; j <= RowsCountFltr1 - 2; ++j)
+                for (int j = 0; j <= RowsCount1 - 2; ++j)
                 {
                     stop1 = 1;
                     Setting1 = "Setting" + j;

@@ -65,7 +65,7 @@ namespace SocketServer
             this.cmdDeleteRecipient1 = new System.Windows.Forms.Button();
             this.cmdSaveChanges1 = new System.Windows.Forms.Button();
             this.cmdClearGrid1 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.cmdReloadRecipients1 = new System.Windows.Forms.Button();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.dgvCreateMsg1 = new System.Windows.Forms.DataGridView();
             this.colCreate1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -174,7 +174,7 @@ namespace SocketServer
             this.colAuto4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colAuto5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cmdClearSendAutoDGV1 = new System.Windows.Forms.Button();
-            this.button1_2 = new System.Windows.Forms.Button();
+            this.cmdReloadAutoRecipients1 = new System.Windows.Forms.Button();
             this.tabPage6 = new System.Windows.Forms.TabPage();
             this.dgvSettings1 = new System.Windows.Forms.DataGridView();
             this.colSet1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -210,7 +210,7 @@ namespace SocketServer
             this.label41 = new System.Windows.Forms.Label();
             this.txtAE400TestMin1 = new System.Windows.Forms.TextBox();
             this.cmdStartAlertTimer1 = new System.Windows.Forms.Button();
-            this.cmdStop1AlertTimer1 = new System.Windows.Forms.Button();
+            this.cmdStopAlertTimer1 = new System.Windows.Forms.Button();
             this.cmdClearAlertTimer1 = new System.Windows.Forms.Button();
             this.cmdAlertTimerTest1 = new System.Windows.Forms.Button();
             this.cmdDoNotDisplayAlert1 = new System.Windows.Forms.Button();
@@ -233,7 +233,7 @@ namespace SocketServer
             this.cmdAutoWx1 = new System.Windows.Forms.Button();
             this.cmdAutoWx1_1 = new System.Windows.Forms.Button();
             this.cmdTxWxClearIn1 = new System.Windows.Forms.Button();
-            this.cmdClearDays1_1 = new System.Windows.Forms.Button();
+            this.cmdClearWxData1 = new System.Windows.Forms.Button();
             this.cmdUpdateTxWxTimeDate1 = new System.Windows.Forms.Button();
             this.tabPage9 = new System.Windows.Forms.TabPage();
             this.label46 = new System.Windows.Forms.Label();
@@ -378,7 +378,7 @@ namespace SocketServer
                 this.cmdDeleteRecipient1,
                 this.cmdSaveChanges1,
                 this.cmdClearGrid1,
-                this.button1});
+                this.cmdReloadRecipients1});
             this.tabPage2.Text = "Recipients";
             this.dgvRecipient1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                 this.colRecip1,
@@ -455,10 +455,10 @@ namespace SocketServer
             this.cmdClearGrid1.Size = new System.Drawing.Size(140, 25);
             this.cmdClearGrid1.Text = "Clear Grid";
             this.cmdClearGrid1.Click += new System.EventHandler(this.cmdClearGrid1_Click);
-            this.button1.Location = new System.Drawing.Point(452, 420);
-            this.button1.Size = new System.Drawing.Size(140, 25);
-            this.button1.Text = "Reload Recipients";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.cmdReloadRecipients1.Location = new System.Drawing.Point(452, 420);
+            this.cmdReloadRecipients1.Size = new System.Drawing.Size(140, 25);
+            this.cmdReloadRecipients1.Text = "Reload Recipients";
+            this.cmdReloadRecipients1.Click += new System.EventHandler(this.cmdReloadRecipients1_Click);
             this.tabPage3.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.dgvCreateMsg1,
                 this.label10,
@@ -893,7 +893,7 @@ namespace SocketServer
                 this.label33,
                 this.dgvSendAuto1,
                 this.cmdClearSendAutoDGV1,
-                this.button1_2});
+                this.cmdReloadAutoRecipients1});
             this.tabPage5.Text = "Send Manual / Auto";
             this.label30.Location = new System.Drawing.Point(8, 11);
             this.label30.Size = new System.Drawing.Size(50, 18);
@@ -949,10 +949,10 @@ namespace SocketServer
             this.cmdClearSendAutoDGV1.Size = new System.Drawing.Size(150, 25);
             this.cmdClearSendAutoDGV1.Text = "Clear Auto Grid";
             this.cmdClearSendAutoDGV1.Click += new System.EventHandler(this.cmdClearSendAutoDGV1_Click);
-            this.button1_2.Location = new System.Drawing.Point(166, 600);
-            this.button1_2.Size = new System.Drawing.Size(150, 25);
-            this.button1_2.Text = "Reload Auto Recipients";
-            this.button1_2.Click += new System.EventHandler(this.button1_Click_2);
+            this.cmdReloadAutoRecipients1.Location = new System.Drawing.Point(166, 600);
+            this.cmdReloadAutoRecipients1.Size = new System.Drawing.Size(150, 25);
+            this.cmdReloadAutoRecipients1.Text = "Reload Auto Recipients";
+            this.cmdReloadAutoRecipients1.Click += new System.EventHandler(this.cmdReloadAutoRecipients1_Click);
             this.tabPage6.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.dgvSettings1,
                 this.cmdSaveXML1,
@@ -1018,7 +1018,7 @@ namespace SocketServer
                 this.label41,
                 this.txtAE400TestMin1,
                 this.cmdStartAlertTimer1,
-                this.cmdStop1AlertTimer1,
+                this.cmdStopAlertTimer1,
                 this.cmdClearAlertTimer1,
                 this.cmdAlertTimerTest1,
                 this.cmdDoNotDisplayAlert1,
@@ -1095,10 +1095,10 @@ namespace SocketServer
             this.cmdStartAlertTimer1.Size = new System.Drawing.Size(100, 25);
             this.cmdStartAlertTimer1.Text = "Start Timer";
             this.cmdStartAlertTimer1.Click += new System.EventHandler(this.cmdStartAlertTimer1_Click);
-            this.cmdStop1AlertTimer1.Location = new System.Drawing.Point(114, 468);
-            this.cmdStop1AlertTimer1.Size = new System.Drawing.Size(100, 25);
-            this.cmdStop1AlertTimer1.Text = "Stop Timer";
-            this.cmdStop1AlertTimer1.Click += new System.EventHandler(this.cmdStop1AlertTimer1_Click);
+            this.cmdStopAlertTimer1.Location = new System.Drawing.Point(114, 468);
+            this.cmdStopAlertTimer1.Size = new System.Drawing.Size(100, 25);
+            this.cmdStopAlertTimer1.Text = "Stop Timer";
+            this.cmdStopAlertTimer1.Click += new System.EventHandler(this.cmdStopAlertTimer1_Click);
             this.cmdClearAlertTimer1.Location = new System.Drawing.Point(220, 468);
             this.cmdClearAlertTimer1.Size = new System.Drawing.Size(100, 25);
             this.cmdClearAlertTimer1.Text = "Clear Timer";
@@ -1142,7 +1142,7 @@ namespace SocketServer
                 this.cmdAutoWx1,
                 this.cmdAutoWx1_1,
                 this.cmdTxWxClearIn1,
-                this.cmdClearDays1_1,
+                this.cmdClearWxData1,
                 this.cmdUpdateTxWxTimeDate1});
             this.tabPage8.Text = "TxWx";
             this.dgvTxWxStatus1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -1189,10 +1189,10 @@ namespace SocketServer
             this.cmdTxWxClearIn1.Size = new System.Drawing.Size(110, 25);
             this.cmdTxWxClearIn1.Text = "Clear Data In";
             this.cmdTxWxClearIn1.Click += new System.EventHandler(this.cmdTxWxClearIn1_Click);
-            this.cmdClearDays1_1.Location = new System.Drawing.Point(480, 280);
-            this.cmdClearDays1_1.Size = new System.Drawing.Size(110, 25);
-            this.cmdClearDays1_1.Text = "Clear Wx Data";
-            this.cmdClearDays1_1.Click += new System.EventHandler(this.cmdClearDays1_Click_1);
+            this.cmdClearWxData1.Location = new System.Drawing.Point(480, 280);
+            this.cmdClearWxData1.Size = new System.Drawing.Size(110, 25);
+            this.cmdClearWxData1.Text = "Clear Wx Data";
+            this.cmdClearWxData1.Click += new System.EventHandler(this.cmdClearWxData1_Click);
             this.cmdUpdateTxWxTimeDate1.Location = new System.Drawing.Point(598, 280);
             this.cmdUpdateTxWxTimeDate1.Size = new System.Drawing.Size(130, 25);
             this.cmdUpdateTxWxTimeDate1.Text = "Update Time/Date";
@@ -1366,7 +1366,7 @@ namespace SocketServer
         private System.Windows.Forms.Button cmdDeleteRecipient1;
         private System.Windows.Forms.Button cmdSaveChanges1;
         private System.Windows.Forms.Button cmdClearGrid1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button cmdReloadRecipients1;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.DataGridView dgvCreateMsg1;
         private System.Windows.Forms.DataGridViewTextBoxColumn colCreate1;
@@ -1475,7 +1475,7 @@ namespace SocketServer
         private System.Windows.Forms.DataGridViewTextBoxColumn colAuto4;
         private System.Windows.Forms.DataGridViewTextBoxColumn colAuto5;
         private System.Windows.Forms.Button cmdClearSendAutoDGV1;
-        private System.Windows.Forms.Button button1_2;
+        private System.Windows.Forms.Button cmdReloadAutoRecipients1;
         private System.Windows.Forms.TabPage tabPage6;
         private System.Windows.Forms.DataGridView dgvSettings1;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSet1;
@@ -1511,7 +1511,7 @@ namespace SocketServer
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.TextBox txtAE400TestMin1;
         private System.Windows.Forms.Button cmdStartAlertTimer1;
-        private System.Windows.Forms.Button cmdStop1AlertTimer1;
+        private System.Windows.Forms.Button cmdStopAlertTimer1;
         private System.Windows.Forms.Button cmdClearAlertTimer1;
         private System.Windows.Forms.Button cmdAlertTimerTest1;
         private System.Windows.Forms.Button cmdDoNotDisplayAlert1;
@@ -1534,7 +1534,7 @@ namespace SocketServer
         private System.Windows.Forms.Button cmdAutoWx1;
         private System.Windows.Forms.Button cmdAutoWx1_1;
         private System.Windows.Forms.Button cmdTxWxClearIn1;
-        private System.Windows.Forms.Button cmdClearDays1_1;
+        private System.Windows.Forms.Button cmdClearWxData1;
         private System.Windows.Forms.Button cmdUpdateTxWxTimeDate1;
         private System.Windows.Forms.TabPage tabPage9;
         private System.Windows.Forms.Label label46;

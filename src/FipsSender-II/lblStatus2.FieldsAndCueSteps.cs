@@ -183,12 +183,12 @@ namespace SocketServer
             stop1 = 1;
             byte[] MsgToSign1 = (byte[])MsgHashTable1[Convert.ToInt32(dgvOutgoingMsg1.Rows[0].Cells[5].Value)];
             stop1 = 1;
-            foreach (int sockentId in aConnected)
+            foreach (int socketId in aConnected)
             {
                 stop1 = 1;
-                hashPoint1 = sockentId - initialArrayValue1;
-                Chilkat.Socket sse = (Chilkat.Socket)hConnected[hashPoint1];
-                if (MsgToSign1 != null && sse.AsyncSendBytes(MsgToSign1))
+                hashPoint1 = socketId - initialArrayValue1;
+                Chilkat.Socket signSocket1 = (Chilkat.Socket)hConnected[hashPoint1];
+                if (MsgToSign1 != null && signSocket1.AsyncSendBytes(MsgToSign1))
                 {
                     stop1 = 1;
                     dgvSendAuto1.Rows[hashPoint1].Cells[4].Value = "Message Sent";
@@ -201,10 +201,10 @@ namespace SocketServer
         private void ResponseLoop1()
         {
             stop1 = 1;
-            foreach (Chilkat.Socket sse in hConnected.Values)
+            foreach (Chilkat.Socket signSocket1 in hConnected.Values)
             {
                 stop1 = 1;
-                sse.Close(ConnectionWaitTime1);
+                signSocket1.Close(ConnectionWaitTime1);
             }
             aConnected.Clear();
             aAttempt.Clear();

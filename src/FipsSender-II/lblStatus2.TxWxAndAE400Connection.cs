@@ -77,16 +77,16 @@ namespace SocketServer
                        
           
             //******Checksum for Hour Control String ******
-            Int32 CheckSumHour1 = 0;
-            byte ByteToMessage9;
+            Int32 CheckSum1 = 0;
+            byte CheckSumByte1;
 
             try
             {
                 stop1 = 1;
-                CheckSumHour1 = 0;
+                CheckSum1 = 0;
                 for (Int32 i = 1; i <= 6; i++)
                 {
-                    CheckSumHour1 += WxControlBytesHour1[i]; //Start at index 1 to skip the first byte
+                    CheckSum1 += WxControlBytesHour1[i]; //Start at index 1 to skip the first byte
                     stop1 = 1;
                 }
 
@@ -94,29 +94,29 @@ namespace SocketServer
                 System.Threading.Thread.Sleep(500);
 
                 stop1 = 1;
-                CheckSumHour1 = Convert.ToInt16(CheckSumHour1);
+                CheckSum1 = Convert.ToInt16(CheckSum1);
 
                 stop1 = 1;
-                if (CheckSumHour1 > 256)
+                if (CheckSum1 > 256)
                 {
                     stop1 = 1;
-                    CheckSumHour1 = CheckSumHour1 - 256;
+                    CheckSum1 = CheckSum1 - 256;
                 }
 
-                CheckSumHour1 = 256 - CheckSumHour1;
-                ByteToMessage9 = Convert.ToByte(CheckSumHour1);
+                CheckSum1 = 256 - CheckSum1;
+                CheckSumByte1 = Convert.ToByte(CheckSum1);
                 stop1 = 1;
-                WxControlBytesHour1[7] = ByteToMessage9;
+                WxControlBytesHour1[7] = CheckSumByte1;
 
                 stop1 = 1;
 
                 // *****Other checksums
 
                 stop1 = 1;
-                CheckSumHour1 = 0;
+                CheckSum1 = 0;
                 for (Int32 i = 1; i <= 6; i++)
                 {
-                    CheckSumHour1 += WxControlBytesMinute1[i]; //Start at index 1 to skip the first byte
+                    CheckSum1 += WxControlBytesMinute1[i]; //Start at index 1 to skip the first byte
                     stop1 = 1;
                 }
 
@@ -124,28 +124,28 @@ namespace SocketServer
                 System.Threading.Thread.Sleep(500);
 
                 stop1 = 1;
-                CheckSumHour1 = Convert.ToInt16(CheckSumHour1);
+                CheckSum1 = Convert.ToInt16(CheckSum1);
 
                 stop1 = 1;
-                if (CheckSumHour1 > 256)
+                if (CheckSum1 > 256)
                 {
                     stop1 = 1;
-                    CheckSumHour1 = CheckSumHour1 - 256;
+                    CheckSum1 = CheckSum1 - 256;
                 }
 
-                CheckSumHour1 = 256 - CheckSumHour1;
-                ByteToMessage9 = Convert.ToByte(CheckSumHour1);
+                CheckSum1 = 256 - CheckSum1;
+                CheckSumByte1 = Convert.ToByte(CheckSum1);
                 stop1 = 1;
-                WxControlBytesMinute1[7] = ByteToMessage9;
+                WxControlBytesMinute1[7] = CheckSumByte1;
 
                 stop1 = 1;
 
                 // *****Other checksums
                 stop1 = 1;
-                CheckSumHour1 = 0;
+                CheckSum1 = 0;
                 for (Int32 i = 1; i <= 6; i++)
                 {
-                    CheckSumHour1 += WxControlBytesMonth1[i]; //Start at index 1 to skip the first byte
+                    CheckSum1 += WxControlBytesMonth1[i]; //Start at index 1 to skip the first byte
                     stop1 = 1;
                 }
 
@@ -153,59 +153,29 @@ namespace SocketServer
                 System.Threading.Thread.Sleep(500);
 
                 stop1 = 1;
-                CheckSumHour1 = Convert.ToInt16(CheckSumHour1);
+                CheckSum1 = Convert.ToInt16(CheckSum1);
 
                 stop1 = 1;
-                if (CheckSumHour1 > 256)
+                if (CheckSum1 > 256)
                 {
                     stop1 = 1;
-                    CheckSumHour1 = CheckSumHour1 - 256;
+                    CheckSum1 = CheckSum1 - 256;
                 }
 
-                CheckSumHour1 = 256 - CheckSumHour1;
-                ByteToMessage9 = Convert.ToByte(CheckSumHour1);
+                CheckSum1 = 256 - CheckSum1;
+                CheckSumByte1 = Convert.ToByte(CheckSum1);
                 stop1 = 1;
-                WxControlBytesMonth1[7] = ByteToMessage9;
-
-                stop1 = 1;
-
-                // *****Other checksums
-
-                stop1 = 1;
-                CheckSumHour1 = 0;
-                for (Int32 i = 1; i <= 6; i++)
-                {
-                    CheckSumHour1 += WxControlBytesDay1[i]; //Start at index 1 to skip the first byte
-                    stop1 = 1;
-                }
-
-
-                System.Threading.Thread.Sleep(500);
-
-                stop1 = 1;
-                CheckSumHour1 = Convert.ToInt16(CheckSumHour1);
-
-                stop1 = 1;
-                if (CheckSumHour1 > 256)
-                {
-                    stop1 = 1;
-                    CheckSumHour1 = CheckSumHour1 - 256;
-                }
-
-                CheckSumHour1 = 256 - CheckSumHour1;
-                ByteToMessage9 = Convert.ToByte(CheckSumHour1);
-                stop1 = 1;
-                WxControlBytesDay1[7] = ByteToMessage9;
+                WxControlBytesMonth1[7] = CheckSumByte1;
 
                 stop1 = 1;
 
                 // *****Other checksums
 
                 stop1 = 1;
-                CheckSumHour1 = 0;
+                CheckSum1 = 0;
                 for (Int32 i = 1; i <= 6; i++)
                 {
-                    CheckSumHour1 += WxControlBytesYear1[i]; //Start at index 1 to skip the first byte
+                    CheckSum1 += WxControlBytesDay1[i]; //Start at index 1 to skip the first byte
                     stop1 = 1;
                 }
 
@@ -213,19 +183,49 @@ namespace SocketServer
                 System.Threading.Thread.Sleep(500);
 
                 stop1 = 1;
-                CheckSumHour1 = Convert.ToInt16(CheckSumHour1);
+                CheckSum1 = Convert.ToInt16(CheckSum1);
 
                 stop1 = 1;
-                if (CheckSumHour1 > 256)
+                if (CheckSum1 > 256)
                 {
                     stop1 = 1;
-                    CheckSumHour1 = CheckSumHour1 - 256;
+                    CheckSum1 = CheckSum1 - 256;
                 }
 
-                CheckSumHour1 = 256 - CheckSumHour1;
-                ByteToMessage9 = Convert.ToByte(CheckSumHour1);
+                CheckSum1 = 256 - CheckSum1;
+                CheckSumByte1 = Convert.ToByte(CheckSum1);
                 stop1 = 1;
-                WxControlBytesYear1[7] = ByteToMessage9;
+                WxControlBytesDay1[7] = CheckSumByte1;
+
+                stop1 = 1;
+
+                // *****Other checksums
+
+                stop1 = 1;
+                CheckSum1 = 0;
+                for (Int32 i = 1; i <= 6; i++)
+                {
+                    CheckSum1 += WxControlBytesYear1[i]; //Start at index 1 to skip the first byte
+                    stop1 = 1;
+                }
+
+
+                System.Threading.Thread.Sleep(500);
+
+                stop1 = 1;
+                CheckSum1 = Convert.ToInt16(CheckSum1);
+
+                stop1 = 1;
+                if (CheckSum1 > 256)
+                {
+                    stop1 = 1;
+                    CheckSum1 = CheckSum1 - 256;
+                }
+
+                CheckSum1 = 256 - CheckSum1;
+                CheckSumByte1 = Convert.ToByte(CheckSum1);
+                stop1 = 1;
+                WxControlBytesYear1[7] = CheckSumByte1;
 
                 stop1 = 1;
                 stop1 = 1;
@@ -781,8 +781,8 @@ namespace SocketServer
 
         private void FilterIncomingString1()
         {
-            Byte[] stringAsWxBtyes79 = null;
-            int ByteAsWxLength92 = 0;
+            Byte[] IncomingBytes1 = null;
+            int IncomingLength1 = 0;
 
             try
             {
@@ -791,22 +791,22 @@ namespace SocketServer
                 if (AE400CompiledString1.Length > 4 && AE400CompiledString1 != null)
                 {
                     stop1 = 1;
-                    ByteAsWxLength92 = AE400CompiledString1.Length;
-                    stringAsWxBtyes79 = Encoding.ASCII.GetBytes(AE400CompiledString1);
+                    IncomingLength1 = AE400CompiledString1.Length;
+                    IncomingBytes1 = Encoding.ASCII.GetBytes(AE400CompiledString1);
                     stop1 = 1;
                     AE400Incoming1 = " ";
 
-                    for (int ix = 0; ix < ByteAsWxLength92; ix++)
+                    for (int ix = 0; ix < IncomingLength1; ix++)
                     {
 
                         stop1 = 1;
-                        char Char71 = Convert.ToChar(stringAsWxBtyes79[ix]);
+                        char IncomingChar1 = Convert.ToChar(IncomingBytes1[ix]);
 
-                        if (Char.IsLetterOrDigit(Char71) || Char.IsPunctuation(Char71) || Char.IsWhiteSpace(Char71) == true)
+                        if (Char.IsLetterOrDigit(IncomingChar1) || Char.IsPunctuation(IncomingChar1) || Char.IsWhiteSpace(IncomingChar1) == true)
                         {
                             stop1 = 1;
                             stop1 = 1;
-                            AE400Incoming1 += Char71.ToString();
+                            AE400Incoming1 += IncomingChar1.ToString();
                             stop1 = 1;
                         }
                     }
@@ -818,8 +818,8 @@ namespace SocketServer
                 {
                     stop1 = 1;
                     AE400Incoming1 = " ";
-                    stringAsWxBtyes79 = null;
-                    ByteAsWxLength92 = 0;
+                    IncomingBytes1 = null;
+                    IncomingLength1 = 0;
                     AE400CompiledString1 = " ";
                 }
 
@@ -828,8 +828,8 @@ namespace SocketServer
             {
                 stop1 = 1;
                 AE400Incoming1 = " ";
-                stringAsWxBtyes79 = null;
-                ByteAsWxLength92 = 0;
+                IncomingBytes1 = null;
+                IncomingLength1 = 0;
                 AE400CompiledString1 = " ";
 
                 if (DisplayDiagnosticMsgs1 == 1)

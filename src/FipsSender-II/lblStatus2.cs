@@ -371,7 +371,7 @@ namespace SocketServer
             txtCreateMsg1.Text = null;
         }
 
-        private void cmdClearDays1_Click_1(object sender, EventArgs e)
+        private void cmdClearWxData1_Click(object sender, EventArgs e)
         {
             txtTxWxDataIn1.Text = null;
             stop1 = 1;
@@ -746,64 +746,64 @@ namespace SocketServer
                 Recipient1.WriteStartElement("SignData1");
                 int NumSigns = dgvRecipient1.Rows.Count;
                 stop1 = 1;
-                string dgvSign1;
-                string dgv1;
-                string dgv2;
-                string dgv3;
-                string dgv4 = null;
+                string SignName1;
+                string Description1;
+                string IPAddress1;
+                string Groups1;
+                string PortNumber1 = null;
                 h = 0;
                 while ((h <= (NumSigns - 2)))
                 {
                     stop1 = 1;
-                    dgvSign1 = ("Sign" + h);
-                    Recipient1.WriteElementString(dgvSign1, ("UnitNum<" + (Convert.ToString(h) + ">")));
+                    SignName1 = ("Sign" + h);
+                    Recipient1.WriteElementString(SignName1, ("UnitNum<" + (Convert.ToString(h) + ">")));
                     if ((dgvRecipient1.Rows[h].Cells[0].Value != null))
                     {
                         stop1 = 1;
-                        dgv1 = dgvRecipient1.Rows[h].Cells[0].Value.ToString();
+                        Description1 = dgvRecipient1.Rows[h].Cells[0].Value.ToString();
                     }
                     else
                     {
                         stop1 = 1;
-                        dgv1 = "<none>";
+                        Description1 = "<none>";
                     }
 
-                    Recipient1.WriteElementString((dgvSign1 + "Description"), dgv1);
+                    Recipient1.WriteElementString((SignName1 + "Description"), Description1);
                     stop1 = 1;
                     if ((dgvRecipient1.Rows[h].Cells[1].Value != null))
                     {
                         stop1 = 1;
-                        dgv2 = dgvRecipient1.Rows[h].Cells[1].Value.ToString();
+                        IPAddress1 = dgvRecipient1.Rows[h].Cells[1].Value.ToString();
                     }
                     else
                     {
                         stop1 = 1;
-                        dgv2 = "<none>";
+                        IPAddress1 = "<none>";
                     }
 
-                    Recipient1.WriteElementString((dgvSign1 + "IPAddress1"), dgv2);
+                    Recipient1.WriteElementString((SignName1 + "IPAddress1"), IPAddress1);
                     stop1 = 1;
                     if ((dgvRecipient1.Rows[h].Cells[2].Value != null))
                     {
                         stop1 = 1;
-                        dgv3 = dgvRecipient1.Rows[h].Cells[2].Value.ToString();
+                        Groups1 = dgvRecipient1.Rows[h].Cells[2].Value.ToString();
                     }
                     else
                     {
                         stop1 = 1;
-                        dgv3 = "<none>";
+                        Groups1 = "<none>";
                         dgvRecipient1.Rows[h].Cells[2].Value = "<none>";
                     }
 
-                    Recipient1.WriteElementString((dgvSign1 + "Groups1"), dgv3);
+                    Recipient1.WriteElementString((SignName1 + "Groups1"), Groups1);
                     stop1 = 1;
                     if ((dgvRecipient1.Rows[h].Cells[3].Value != null))
                     {
                         stop1 = 1;
-                        dgv4 = dgvRecipient1.Rows[h].Cells[3].Value.ToString();
+                        PortNumber1 = dgvRecipient1.Rows[h].Cells[3].Value.ToString();
                     }
 
-                    Recipient1.WriteElementString((dgvSign1 + "PortNumber1"), dgv4);
+                    Recipient1.WriteElementString((SignName1 + "PortNumber1"), PortNumber1);
                     stop1 = 1;
 
                     h = (h + 1);

@@ -49,7 +49,7 @@ namespace SocketServer.Tests
                     d.Get<TextBox>("txtGroupNames1").Text = "desk";
                     d.Click("cmdAddGroupName1");
                     d.Signs("Desk", "127.0.0.1", "<auto><desk>", "12004 - SingleLine", "Door", "127.0.0.1", "<auto>", "12005 - SingleLine", "Gone", "127.0.0.3", "<desk>", "12004 - SingleLine");
-                    d.Click("button1");
+                    d.Click("cmdReloadRecipients1");
                     d.Get<ComboBox>("cboSendManual1").SelectedItem = "desk";
                     d.Get<ComboBox>("cboPage1").SelectedItem = "B";
                     CalcMonWedFri0800To1700(d);

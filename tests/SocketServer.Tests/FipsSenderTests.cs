@@ -125,7 +125,7 @@ namespace SocketServer.Tests
                 d.Click("cmdClearGrid1");
                 groups.Items.Clear();
                 Assert.Empty(d.Column("dgvRecipient1", 0));
-                d.Click("button1");
+                d.Click("cmdReloadRecipients1");
                 Assert.Equal(new[] { "Lobby" }, d.Column("dgvRecipient1", 0));
                 Assert.Equal(new[] { "<auto><halls>" }, d.Column("dgvRecipient1", 2));
                 Assert.Equal(new[] { "halls" }, groups.Items.Cast<string>());
@@ -141,7 +141,7 @@ namespace SocketServer.Tests
                 d.Get<TextBox>("txtGroupNames1").Text = "halls";
                 d.Click("cmdAddGroupName1");
                 d.Signs("Lobby", "127.0.0.5", "<auto><halls>", "2000 - SingleLine", "Gym", "127.0.0.6", "<auto>", "2000 - SingleLine", "Hall", "127.0.0.7", "<halls>", "10001 - Two Line");
-                d.Click("button1");
+                d.Click("cmdReloadRecipients1");
                 d.Get<ComboBox>("cboSendManual1").SelectedItem = "halls";
                 Assert.Equal("halls", d.Text("lblGroupSelected1"));
                 Assert.Equal(new[] { "Hall", "Lobby" }, d.Column("dgvSendManual1", 0));
@@ -154,7 +154,7 @@ namespace SocketServer.Tests
             Ui.Run(d =>
             {
                 d.Signs("Sign A", "127.0.0.5", "<auto>", "2000 - SingleLine", "Sign B", "127.0.0.6", "<north>", "2000 - SingleLine");
-                d.Click("button1_2");
+                d.Click("cmdReloadAutoRecipients1");
                 Assert.Equal(new[] { "Sign A" }, d.Column("dgvSendAuto1", 0));
                 Assert.Equal(new[] { "Sign A", "Sign B" }, d.Column("dgvRecipient1", 0));
             });
@@ -244,7 +244,7 @@ namespace SocketServer.Tests
                 d.Click("cmdStartAlertTimer1");
                 Assert.True(alertTimer.Enabled);
                 Assert.Equal("Timer Running", Status(d, "dgvMainStatus1", 8));
-                d.Click("cmdStop1AlertTimer1");
+                d.Click("cmdStopAlertTimer1");
                 Assert.False(alertTimer.Enabled);
                 d.Get<TextBox>("txtAE400TestMin1").Text = "two";
                 d.Click("cmdAlertTimerTest1");
